@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+using Ac.Mui;
+using BraraLix.BimTreeCore.ViewModels.BIM.ParametersSelection;
+
+namespace BraraLix.BimTreeCore.UI.ParametersSelection
+{
+    /// <summary>
+    /// Interaction logic for OrderItemsControlView.xaml
+    /// </summary>
+    public partial class OrderItemsControlView
+    {
+        /// <summary>
+        /// The XAML root declares this partial class a UserControl, so no base is listed here.
+        /// </summary>
+        public OrderItemsControlView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace BraraLix.Revit.ExcelReader.Utils
+{
+    class Argument<T> : IArgument<T>
+    {
+        T _value;
+
+        public Argument(T value) 
+        {
+            _value = value;
+        }
+
+        /// <summary>
+        /// Explicit implementation, so Value is reachable only through IArgument&lt;T&gt;.
+        /// </summary>
+        T IArgument<T>.Value => _value;
+    }
+}
