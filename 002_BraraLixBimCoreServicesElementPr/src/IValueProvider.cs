@@ -1,0 +1,6 @@
+namespace BraraLix.Common.ValueProviders.Interfaces;
+
+public interface IValueProvider<TIn, TOut>
+{
+  TOut Provide(TIn input);
+}

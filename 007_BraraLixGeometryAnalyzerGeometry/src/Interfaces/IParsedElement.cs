@@ -1,0 +1,5 @@
+namespace BraraLix.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

@@ -1,0 +1,5 @@
+namespace BraraLix.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}

@@ -1,0 +1,7 @@
+namespace BraraLix.Revit.ExcelReader.Utils
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}
