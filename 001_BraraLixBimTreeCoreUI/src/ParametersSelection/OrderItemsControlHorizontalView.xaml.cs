@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Ac.Mui;
-using BraraLix.BimTreeCore.ViewModels.BIM.ParametersSelection;
 
 namespace BraraLix.BimTreeCore.UI.ParametersSelection
 {

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using BraraLix.CommonControls.CommonSettings;
 using BraraLix.HelpWindow.ToolTipModlessWindow;
 using BraraLix.Wpf.Preload;
 
@@ -13,5 +12,13 @@ public partial class LoadFamiliesWindow : HelpWindowBase
         // Called before InitializeComponent, so it has already run when the XAML is parsed.
         Preloader.Load();
         InitializeComponent();
+    }
+
+    private void TreeConfigMainWindow_OnLocationChanged(object sender, System.EventArgs e)
+    {
+    }
+
+    private void TreeConfigMainWindow_OnSizeChanged(object sender, SizeChangedEventArgs e)
+    {
     }
 }

@@ -81,9 +81,9 @@ namespace BraraLix.CommonControls.LoadFamilies
         public string SelectColumnCaption { get; set; }
         public string SelectWebColumnCaption { get; set; }
         public string DisplayColumnCaption { get; set; }
-        public List<MultiSelectItemModel<T>> Items { get => _items; set { _items = value; OnPropertyChanged("Items"); } }
+        public List<SelectItemModel<T>> Items { get => _items; set { _items = value; OnPropertyChanged("Items"); } }
         new public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
     }
 
 }

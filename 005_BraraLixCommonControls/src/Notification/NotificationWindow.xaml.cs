@@ -3,9 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Effects;
 
-using BraraLix.Repository.Extentions;
-using BraraLix.Utilities.Validation;
-
 namespace BraraLix.CommonControls.Notification;
 
 /// <summary>

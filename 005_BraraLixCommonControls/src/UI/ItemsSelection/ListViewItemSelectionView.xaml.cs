@@ -7,7 +7,7 @@ public partial class ListViewItemSelectionView : UserControl
 {
     public ListViewItemSelectionView()
     {
-        // Loads the XAML layout, which declares the double-click event trigger.
+        // Loads the XAML layout, a ListView.
         InitializeComponent();
     }
 }

@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace BraraLix.CommonControls.UI.RepositoriesUI.RepositoryManager.Views;
+
+public class ManageRepositoriesHorizontalOptionsView : UserControl
+{
+}

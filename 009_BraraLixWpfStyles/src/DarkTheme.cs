@@ -1,0 +1,5 @@
+namespace BraraLix.Wpf.Styles;
+
+public class DarkTheme : IThemeResources
+{
+}

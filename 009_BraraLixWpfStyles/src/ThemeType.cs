@@ -1,0 +1,7 @@
+namespace BraraLix.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,5 @@
+namespace BraraLix.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem
+{
+}

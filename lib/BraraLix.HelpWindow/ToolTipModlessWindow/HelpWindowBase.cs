@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace BraraLix.HelpWindow.ToolTipModlessWindow;
+
+public class HelpWindowBase : Window
+{
+}

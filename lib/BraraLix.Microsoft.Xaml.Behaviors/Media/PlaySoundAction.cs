@@ -1,0 +1,5 @@
+namespace BraraLix.Microsoft.Xaml.Behaviors.Media;
+
+public class PlaySoundAction
+{
+}

@@ -1,0 +1,5 @@
+namespace BraraLix.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior
+{
+}

@@ -1,0 +1,8 @@
+namespace BraraLix.Wpf.Common;
+
+/// <summary>
+/// Constructed by Preloader only so that this assembly loads.
+/// </summary>
+public class Preload
+{
+}

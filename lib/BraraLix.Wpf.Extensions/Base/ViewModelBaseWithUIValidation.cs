@@ -1,0 +1,5 @@
+namespace BraraLix.Wpf.Extensions.Base;
+
+public class ViewModelBaseWithUIValidation : ViewModelBase
+{
+}
