@@ -28,11 +28,11 @@ Console.WriteLine($"Lines: {lines.Length}, distinct: {lines.Distinct(new LineCom
 
 var swallower = new CantReplaceWarningSwallower();
 var attempts = Enumerable.Repeat(FailureResolutionType.Default, 3).ToArray();
-var tooManyAttempts = new FailuresAccessor("Replace", new FailureMessageAccessor(new FailureDefinitionId(), attempts));
+var tooManyAttempts = new FailuresAccessor(new FailureMessageAccessor(new FailureDefinitionId(), attempts));
 Console.WriteLine("Failures tried three times: " + swallower.PreprocessFailures(tooManyAttempts));
-var cannotMakeType = new FailuresAccessor("Replace", new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
+var cannotMakeType = new FailuresAccessor(new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
 Console.WriteLine("Cannot make type: " + swallower.PreprocessFailures(cannotMakeType));
-var otherFailure = new FailuresAccessor("Replace", new FailureMessageAccessor(new FailureDefinitionId()));
+var otherFailure = new FailuresAccessor(new FailureMessageAccessor(new FailureDefinitionId()));
 Console.WriteLine("Other failure: " + swallower.PreprocessFailures(otherFailure));
 
 var inserted = new InsertedElementData();

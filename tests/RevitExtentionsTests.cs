@@ -14,7 +14,7 @@ namespace BraraLix.Tests;
 
 public class RevitExtentionsTests
 {
-    static FailuresAccessor Failures(params FailureMessageAccessor[] messages) => new("Replace", messages);
+    static FailuresAccessor Failures(params FailureMessageAccessor[] messages) => new(messages);
 
     static FailureMessageAccessor Tried(int times) =>
         new(new FailureDefinitionId(), Enumerable.Repeat(FailureResolutionType.Default, times).ToArray());

@@ -8,10 +8,7 @@ public class CantReplaceWarningSwallower:IFailuresPreprocessor
 {
     public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
     {
-        List<FailureResolutionType> failureResolutionTypes = new();
-        List<FailureMessageAccessor> failureMessageAccessors = new();
         IList<FailureMessageAccessor> failureMessageAccessorList = failuresAccessor.GetFailureMessages();
-        string? s = failuresAccessor.GetTransactionName();
 
         foreach (FailureMessageAccessor failureMessageAccessor in failureMessageAccessorList)
         {
