@@ -27,8 +27,8 @@ namespace BraraLix.BimTreeCore.UI.QuickHide.Views
         {
             DataContext = bimModel;
             // ViewLoaded runs here only when the model has no ParentView yet.
-            if (((QuickHideRepresenterModel)DataContext).ParentView is null)
-                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+            if (bimModel.ParentView is null)
+                bimModel.ViewLoaded();
         }
 
         private void MainView_Loaded(object sender, RoutedEventArgs e)

@@ -38,7 +38,7 @@ namespace BraraLix.CommonControls.UI.ItemsMapping
                 // Set the DialogResult property if it's a modal dialog
                 this.DialogResult = b;
 
-                //Unsabscribe CloseView event
+                //Unsubscribe CloseView event
                 if (DataContext is ViewModelBase viewModel) viewModel.Close -= CloseView;
                 // Unhooked first because the unsubscribe this handler would do has already been
                 // done above.
@@ -52,7 +52,7 @@ namespace BraraLix.CommonControls.UI.ItemsMapping
         /// Covers closes not requested through CloseView, such as the user closing the window, so
         /// the view model's Close event still drops this handler.
         /// </summary>
-        private void OptionsMainView_Closed(object? sender, EventArgs e)
+        private void OptionsMainView_Closed(object sender, EventArgs e)
         {
             if (DataContext is ViewModelBase viewModel) viewModel.Close -= CloseView;
         }
